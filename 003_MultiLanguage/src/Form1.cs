@@ -1,0 +1,165 @@
+using System;
+using System.Runtime;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using System.IO.Compression;
+using System.ComponentModel;
+using System.Resources;
+using System.Collections;
+using System.Media;
+using System.Data.OleDb;
+namespace MultiLanguage
+{
+	public partial class Form1 : Form
+	{
+		private System.Windows.Forms.Button showButton;
+		private System.Windows.Forms.Button closeButton;
+		private System.Windows.Forms.Button charsButton;
+		private System.Windows.Forms.TextBox outputTextBox;
+		private System.Windows.Forms.Button saveButton;
+		private System.Windows.Forms.Button setLanguageButton;
+		private System.Windows.Forms.MenuStrip menuStrip;
+		private System.Windows.Forms.ToolStripMenuItem firstMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem languageMenuItem;
+		private System.Windows.Forms.ToolStrip toolStrip;
+		private System.Windows.Forms.ToolStripButton toolStripButton;
+		private System.Windows.Forms.ToolStripDropDownButton toolStripDropDownButton;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+		private System.Windows.Forms.ToolStripSplitButton languageSplitButton;
+		private System.Windows.Forms.ToolStripMenuItem englishMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem dutchMenuItem;
+		private System.Windows.Forms.Label languageLabel;
+		private System.Windows.Forms.ToolTip toolTip;
+		private System.Windows.Forms.PictureBox pictureBox;
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Builds the whole control tree. Layout stays suspended and the picture box stays inside
+		/// BeginInit/EndInit until every property is set, so the form lays out once at the end
+		/// instead of after each assignment.
+		/// </summary>
+		private void InitializeComponent(){
+			this.languageLabel = new Label();
+			this.charsButton = new Button();
+			this.toolTip = new ToolTip();
+			this.closeButton = new Button();
+			this.showButton = new Button();
+			this.saveButton = new Button();
+			this.setLanguageButton = new Button();
+			this.outputTextBox = new TextBox();
+			this.pictureBox = new PictureBox();
+			this.languageSplitButton = new ToolStripSplitButton();
+			this.englishMenuItem = new ToolStripMenuItem();
+			this.dutchMenuItem = new ToolStripMenuItem();
+			this.toolStripButton = new ToolStripButton();
+			this.toolStripDropDownButton = new ToolStripDropDownButton();
+			this.toolStripMenuItem1 = new ToolStripMenuItem();
+			this.toolStripMenuItem2 = new ToolStripMenuItem();
+			this.menuStrip = new MenuStrip();
+			this.firstMenuItem = new ToolStripMenuItem();
+			this.languageMenuItem = new ToolStripMenuItem();
+			this.toolStrip = new ToolStrip();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox)).BeginInit();
+			this.SuspendLayout();
+			this.languageLabel.Name = "O100O1";
+			this.languageLabel.Text = "國語";
+			this.charsButton.Location = new System.Drawing.Point(149, 61);
+			this.charsButton.Name = "O1O10O0";
+			this.charsButton.Text = "charS";
+			this.closeButton.Location = new System.Drawing.Point(256, 43);
+			this.closeButton.Name = "a0";
+			this.closeButton.Text = "Close";
+			this.showButton.Location = new System.Drawing.Point(425, 28);
+			this.showButton.Name = "a2";
+			this.showButton.Text = "Show";
+			this.saveButton.Location = new System.Drawing.Point(326, 43);
+			this.saveButton.Name = "a1";
+			this.saveButton.Text = "Save";
+			this.setLanguageButton.Location = new System.Drawing.Point(425, 112);
+			this.setLanguageButton.Name = "setLanguage";
+			this.setLanguageButton.Text = "setLanguage";
+			this.outputTextBox.Location = new System.Drawing.Point(131, 337);
+			this.outputTextBox.Name = "Oll10lO1";
+			this.outputTextBox.Multiline = true;
+			this.outputTextBox.Text = " ";
+			this.pictureBox.Location = new System.Drawing.Point(67, 28);
+			this.pictureBox.Name = "dummyLabel";
+			this.languageSplitButton.DropDownItems.AddRange(new ToolStripItem[] { this.englishMenuItem, this.dutchMenuItem });
+			this.languageSplitButton.Name = "O0ll110O1llO";
+			this.languageSplitButton.Text = "English";
+			this.englishMenuItem.Name = "englishLanguage";
+			this.englishMenuItem.Text = "English";
+			this.englishMenuItem.Click += new EventHandler(EnglishLanguage_Click);
+			this.dutchMenuItem.Name = "dutchLanguage";
+			this.dutchMenuItem.Text = "Nederlands";
+			this.toolStripButton.DisplayStyle = ToolStripItemDisplayStyle.Text;
+			this.toolStripButton.Name = "O1O0lO1l0l1";
+			this.toolStripButton.Text = "toolStripButton";
+			this.toolStripDropDownButton.DropDownItems.AddRange(new ToolStripItem[] { this.toolStripMenuItem1, this.toolStripMenuItem2 });
+			this.toolStripDropDownButton.Name = "O1Ol11lll0ll10Ol";
+			this.toolStripDropDownButton.Text = "toolStripDropDownButton";
+			this.toolStripMenuItem1.Name = "O01O1l01O0llOOOO";
+			this.toolStripMenuItem1.Text = "toolStripMenuItem";
+			this.toolStripMenuItem2.Name = "O01O1l01O0llOOOO";
+			this.toolStripMenuItem2.Text = "toolStripMenuItem";
+			this.menuStrip.Items.AddRange(new ToolStripItem[] { this.firstMenuItem, this.languageMenuItem });
+			this.menuStrip.Name = "O0OlO1001O";
+			this.firstMenuItem.Name = "O01OllOl11lOlO10";
+			this.firstMenuItem.Text = "toolStripMenuItem";
+			this.languageMenuItem.Name = "OO1lOlO000Ol0111l";
+			this.languageMenuItem.Text = "语言(L)";
+			this.languageMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.languageSplitButton });
+			this.toolStrip.Items.AddRange(new ToolStripItem[] { this.toolStripButton, this.toolStripDropDownButton });
+			this.toolStrip.Name = "O11001l0OO";
+			this.ClientSize = new System.Drawing.Size(652, 566);
+			this.Controls.Add(this.outputTextBox);
+			this.Controls.Add(this.setLanguageButton);
+			this.Controls.Add(this.showButton);
+			this.Controls.Add(this.saveButton);
+			this.Controls.Add(this.closeButton);
+			this.Controls.Add(this.charsButton);
+			this.Controls.Add(this.menuStrip);
+			this.Controls.Add(this.languageLabel);
+			this.Controls.Add(this.toolStrip);
+			this.Controls.Add(this.pictureBox);
+			this.Name = "Form1";
+			this.Text = "Form1";
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+		public Form1()
+		{
+			InitializeComponent();
+		}
+	}
+	public class MyLang
+	{
+		/// <summary>
+		/// Shared by every form. Hashtable keys and values are untyped, Add throws on a duplicate
+		/// key while the indexer overwrites, and a missing key reads back as null.
+		/// </summary>
+		public static System.Collections.Hashtable Global = new System.Collections.Hashtable();
+		private static ToolTip toolTip;
+	}
+	/// <summary>
+	/// One translated entry, holding a caption and its tooltip text.
+	/// </summary>
+	public class ItemValue
+	{
+		private string text;
+		private string tip;
+		/// <summary>
+		/// Either part can be replaced after construction without touching the other.
+		/// </summary>
+		public void set_Text(string value){ text = value; }
+		public void set_Tip(string value){ tip = value; }
+		public ItemValue(string text, string tip)
+		{
+			this.text = text;
+			this.tip = tip;
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System.Drawing.Imaging;   //图像处理命名空间
+
+using ImgTone;
+
+using LanvaRia;
+
+namespace ePhotoMaker
+{
+    /// <summary>
+    /// Has no fields or methods; creating one has no effect.
+    /// </summary>
+    public class FileIO
+    {
+        public FileIO()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+
+namespace ePhotoMaker
+{
+    public partial class myMsgFilter : IMessageFilter            //声明所继承的IMessageFilter的类
+    {
+        /// <summary>
+        /// Holds no state; the constructor does nothing.
+        /// </summary>
+        public myMsgFilter()
+        {
+        }
+    }
+}
