@@ -1,4 +1,6 @@
+using System;
 using System.Security.Cryptography;
+using System.Text;
 
 namespace Lanvaria.Access.DBUtility
 {
@@ -28,6 +30,66 @@ namespace Lanvaria.Access.DBUtility
         public static string Decrypt(string text)
         {
             return Decrypt(text, GetKey());
+        }
+
+        /// <summary>
+        /// 密钥: the one key the catalogue's stored settings are encrypted with
+        /// </summary>
+        public static string GetKey()
+        {
+            return "Lanvaria";
+        }
+
+        /// <summary>
+        /// DES加密: the text's UTF-8 bytes, DES with the first 8 characters of the key's MD5 as key
+        /// and IV, written as upper-case hex
+        /// </summary>
+        public static string Encrypt(string text, string key)
+        {
+            using (DESCryptoServiceProvider des = CreateDes(key))
+            {
+                byte[] input = Encoding.UTF8.GetBytes(text);
+                byte[] output = des.CreateEncryptor().TransformFinalBlock(input, 0, input.Length);
+                StringBuilder ret = new StringBuilder();
+                foreach (byte b in output)
+                {
+                    ret.AppendFormat("{0:X2}", b);
+                }
+                return ret.ToString();
+            }
+        }
+
+        /// <summary>
+        /// DES解密: the reverse of Encrypt(text, key)
+        /// </summary>
+        public static string Decrypt(string text, string key)
+        {
+            if (text == null)
+            {
+                return null; // no stored setting: nothing to decrypt
+            }
+            using (DESCryptoServiceProvider des = CreateDes(key))
+            {
+                byte[] input = new byte[text.Length / 2];
+                for (int i = 0; i < input.Length; i++)
+                {
+                    input[i] = Convert.ToByte(text.Substring(i * 2, 2), 16);
+                }
+                byte[] output = des.CreateDecryptor().TransformFinalBlock(input, 0, input.Length);
+                return Encoding.UTF8.GetString(output);
+            }
+        }
+
+        private static DESCryptoServiceProvider CreateDes(string key)
+        {
+            byte[] hash = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(key));
+            StringBuilder hex = new StringBuilder();
+            foreach (byte b in hash)
+            {
+                hex.AppendFormat("{0:x2}", b);
+            }
+            byte[] keyBytes = Encoding.ASCII.GetBytes(hex.ToString(0, 8));
+            return new DESCryptoServiceProvider { Key = keyBytes, IV = keyBytes };
         }
 
     }

@@ -16,5 +16,14 @@ namespace Lanvaria.Access.DBUtility
                 return _connectionString;
             }
         }
+
+        /// <summary>
+        /// 外部设置连接字符串: true gives the catalogue connectionString from outside; false
+        /// goes back to the MeldaLor setting. DbHelperOleDb read its string once, so it is set there.
+        /// </summary>
+        public static void OutSetConnectionString(bool outSet, string connectionString)
+        {
+            DbHelperOleDb.connectionString = outSet ? connectionString : ConnectionString;
+        }
     }
 }

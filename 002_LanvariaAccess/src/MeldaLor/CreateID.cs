@@ -1,3 +1,6 @@
+using System.Security.Cryptography;
+using System.Text;
+
 namespace MeldaLor
 {
     public partial class CreateID
@@ -8,6 +11,21 @@ namespace MeldaLor
         public static string CreateIDfromText(string str)
         {
             return GetTextHashCode(str);
+        }
+
+        /// <summary>
+        /// The ID of a text: the MD5 of its UTF-8 bytes as 32 upper-case hex digits, the same on
+        /// every run and machine.
+        /// </summary>
+        public static string GetTextHashCode(string str)
+        {
+            byte[] hash = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(str));
+            StringBuilder id = new StringBuilder();
+            foreach (byte b in hash)
+            {
+                id.AppendFormat("{0:X2}", b);
+            }
+            return id.ToString();
         }
     }
 }

@@ -1,7 +1,7 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Lanvaria.Access.DbUtility;
+using Lanvaria.Access.DBUtility;
 using System.Data.SqlTypes;
 namespace TorsaVan.SQLServerDAL
 {
