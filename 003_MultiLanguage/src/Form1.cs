@@ -134,6 +134,21 @@ namespace MultiLanguage
 		{
 			InitializeComponent();
 		}
+
+		private void EnglishLanguage_Click(object sender, EventArgs e)
+		{
+			MyLang.Load(LanguageType.English);
+			MyLang.ShowLanguage(this, this.toolTip);
+		}
+	}
+
+	/// <summary>
+	/// The languages that have a file lang\&lt;name&gt;.ini beside the program.
+	/// </summary>
+	public enum LanguageType
+	{
+		Chinese,
+		English
 	}
 	public class MyLang
 	{
@@ -143,6 +158,96 @@ namespace MultiLanguage
 		/// </summary>
 		public static System.Collections.Hashtable Global = new System.Collections.Hashtable();
 		private static ToolTip toolTip;
+
+		/// <summary>
+		/// Fills Global from lang\&lt;language&gt;.ini: "[section]" lines, then "key=caption|tip" lines
+		/// (the tip may be left out); an entry is found under "section.key".
+		/// </summary>
+		public static void Load(LanguageType language)
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(MyLang).Assembly.Location), "lang", language + ".ini");
+			string section = "";
+			Global.Clear();
+			foreach (string line in System.IO.File.ReadAllLines(file))
+			{
+				string entry = line.Trim();
+				int eq = entry.IndexOf('=');
+				if (entry.StartsWith("[") && entry.EndsWith("]"))
+				{
+					section = entry.Substring(1, entry.Length - 2);
+				}
+				else if (eq > 0)
+				{
+					string[] parts = entry.Substring(eq + 1).Split('|');
+					Global[section + "." + entry.Substring(0, eq).Trim()] = new ItemValue(parts[0], parts.Length > 1 ? parts[1] : "");
+				}
+			}
+		}
+
+		/// <summary>
+		/// Gives the control (its section is its type's name), its child controls and its tool strip items
+		/// the captions and tips of the current language; those without an entry keep theirs. With
+		/// no ToolTip given, the tips go to MyLang's own.
+		/// </summary>
+		public static void ShowLanguage(Control control, ToolTip tip)
+		{
+			if (tip == null)
+			{
+				if (toolTip == null)
+				{
+					toolTip = new ToolTip();
+				}
+				tip = toolTip;
+			}
+			ShowLanguage(control.GetType().Name, control, tip);
+		}
+
+		private static void ShowLanguage(string section, Control control, ToolTip tip)
+		{
+			ItemValue value = Global[section + "." + control.Name] as ItemValue;
+			if (value != null)
+			{
+				control.Text = value.get_Text();
+				if (value.get_Tip() != "")
+				{
+					tip.SetToolTip(control, value.get_Tip());
+				}
+			}
+			foreach (Control child in control.Controls)
+			{
+				ShowLanguage(section, child, tip);
+			}
+			if (control is ToolStrip)
+			{
+				ShowLanguage(section, ((ToolStrip)control).Items);
+			}
+		}
+
+		private static void ShowLanguage(string section, ToolStripItemCollection items)
+		{
+			foreach (ToolStripItem item in items)
+			{
+				ItemValue value = Global[section + "." + item.Name] as ItemValue;
+				if (value != null)
+				{
+					item.Text = value.get_Text();
+					item.ToolTipText = value.get_Tip();
+				}
+				if (item is ToolStripDropDownItem)
+				{
+					ShowLanguage(section, ((ToolStripDropDownItem)item).DropDownItems);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The caption of one entry of the current language, "" when it has none.
+		/// </summary>
+		public static string ReadEntry(string key, string section)
+		{
+			ItemValue value = Global[section + "." + key] as ItemValue;
+			return value == null ? "" : value.get_Text();
+		}
 	}
 	/// <summary>
 	/// One translated entry, holding a caption and its tooltip text.
@@ -156,6 +261,8 @@ namespace MultiLanguage
 		/// </summary>
 		public void set_Text(string value){ text = value; }
 		public void set_Tip(string value){ tip = value; }
+		public string get_Text(){ return text; }
+		public string get_Tip(){ return tip; }
 		public ItemValue(string text, string tip)
 		{
 			this.text = text;

@@ -40,5 +40,15 @@ namespace ephoto.form
             //语言替换
             MultiLanguage.MyLang.ShowLanguage(this, this.toolTip1);
         }
+
+        /// <summary>
+        /// Lays the strip out again: the panel flows the visible buttons only and sizes itself to
+        /// them, so the strip stays as wide as the buttons that are shown.
+        /// </summary>
+        private void OOO001111O1OO100ll00l(object sender, EventArgs e)
+        {
+            buttonsPanel.PerformLayout();
+            PerformLayout();
+        }
     }
 }

@@ -429,6 +429,53 @@ namespace ephoto.form
         {
             isResizing = true;
         }
+
+        /// <summary>
+        /// 鼠标样式恢复为默认样式
+        /// </summary>
+        private void SetCusror()
+        {
+            Cursor = Cursors.Default;
+        }
+
+        /// <summary>
+        /// 移动窗口: the mouse capture goes back to the system, which then moves the window as if
+        /// its caption were dragged.
+        /// </summary>
+        public static void SizeWindowForm(Form form)
+        {
+            ReleaseCapture();
+            SendMessage(form.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+        }
+
+        /// <summary>
+        /// 任务栏高度: the part of the screen's height that the working area leaves out
+        /// </summary>
+        public static int GetWindowTaskBarHeight()
+        {
+            return Screen.PrimaryScreen.Bounds.Height - Screen.PrimaryScreen.WorkingArea.Height;
+        }
         #endregion
+
+        /// <summary>
+        /// 按钮图片: shows the image named key ("min_in" .. "close_out") on its button.
+        /// </summary>
+        private void OO011l111lll0O111(string key)
+        {
+            PictureBox button = key.StartsWith("min") ? minMaxClose.cmdMin : key.StartsWith("max") ? minMaxClose.cmdMax : minMaxClose.cmdClose;
+            button.Image = (Image)FormSkin.ResourceManager.GetObject(key);
+        }
+
+        /// <summary>
+        /// 绘制标题: the stored icon, and the title (TextNew, else the form's Text) beside it.
+        /// </summary>
+        private void TitlePanel_Paint(object sender, PaintEventArgs e)
+        {
+            if (iconImage != null)
+            {
+                iconPicture.Image = iconImage;
+            }
+            TextRenderer.DrawText(e.Graphics, TextNew ?? Text, Font, new Point(iconPicture.Right + 4, 7), Color.White);
+        }
     }
 }
