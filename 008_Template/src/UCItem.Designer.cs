@@ -35,4 +35,45 @@ public partial class UCItem : UserControl
 		itemValue = value;
 		InitializeComponent();
 	}
+
+	/// <summary>
+	/// The item shows its name on the check box, its value in txtSeq and its code as the tip.
+	/// </summary>
+	private void InitializeComponent()
+	{
+		this.components = new Container();
+		this.toolTip = new ToolTip(this.components);
+		this.pictureBox = new PictureBox();
+		this.chk = new CheckBox();
+		this.txtSeq = new TextBox();
+		this.btnDisable = new Button();
+		this.SuspendLayout();
+		this.pictureBox.BackColor = Color.Gainsboro;
+		this.pictureBox.Location = new Point(5, 5);
+		this.pictureBox.Name = "pictureBox";
+		this.pictureBox.Size = new Size(110, 80);
+		this.pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
+		this.chk.Location = new Point(5, 90);
+		this.chk.Name = "chk";
+		this.chk.Size = new Size(110, 20);
+		this.chk.Text = this.itemName;
+		this.txtSeq.Location = new Point(5, 113);
+		this.txtSeq.Name = "txtSeq";
+		this.txtSeq.Size = new Size(50, 20);
+		this.txtSeq.Text = this.itemValue;
+		this.btnDisable.Location = new Point(60, 112);
+		this.btnDisable.Name = "btnDisable";
+		this.btnDisable.Size = new Size(55, 22);
+		this.btnDisable.Text = "Disable";
+		this.toolTip.SetToolTip(this.pictureBox, this.itemCode);
+		this.toolTip.SetToolTip(this.chk, this.itemCode);
+		this.Controls.Add(this.pictureBox);
+		this.Controls.Add(this.chk);
+		this.Controls.Add(this.txtSeq);
+		this.Controls.Add(this.btnDisable);
+		this.Name = "UCItem";
+		this.Size = new Size(120, 140);
+		this.ResumeLayout(false);
+		this.PerformLayout();
+	}
 }
