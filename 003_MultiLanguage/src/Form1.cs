@@ -161,7 +161,7 @@ namespace MultiLanguage
 
 		/// <summary>
 		/// Fills Global from lang\&lt;language&gt;.ini: "[section]" lines, then "key=caption|tip" lines
-		/// (the tip may be left out); an entry is found under "section.key".
+		/// (the tip may be left out, spaces at a caption's end stay); an entry is found under "section.key".
 		/// </summary>
 		public static void Load(LanguageType language)
 		{
@@ -170,11 +170,11 @@ namespace MultiLanguage
 			Global.Clear();
 			foreach (string line in System.IO.File.ReadAllLines(file))
 			{
-				string entry = line.Trim();
+				string entry = line.TrimStart();
 				int eq = entry.IndexOf('=');
-				if (entry.StartsWith("[") && entry.EndsWith("]"))
+				if (entry.StartsWith("[") && entry.TrimEnd().EndsWith("]"))
 				{
-					section = entry.Substring(1, entry.Length - 2);
+					section = entry.TrimEnd().Trim('[', ']');
 				}
 				else if (eq > 0)
 				{

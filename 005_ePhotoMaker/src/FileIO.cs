@@ -1,8 +1,6 @@
 using System.Drawing.Imaging;   //图像处理命名空间
 
-using ImgTone;
 
-using LanvaRia;
 
 namespace ePhotoMaker
 {

@@ -1,7 +1,6 @@
 namespace ePhotoMaker
 {
     using iTunes;
-    using ImgBase;
     using System;
 
     public partial class FormAdjustSize : FormBaseSmall

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using LanvaRia;
-using ms = LanvaRia.MultiLanguage;
 
-using iTools;
 
 namespace ePhotoMaker {
     public partial class FormTest2 {
@@ -37,7 +34,7 @@ namespace ePhotoMaker {
             this.myPhotoCtrl.Size = new System.Drawing.Size(363, 209);
             this.myPhotoCtrl.TabIndex = 0;
             this.myPhotoCtrl.Text = "OriForm";
-            this.myPhotoCtrl.PhotoChanged += new EventHandler<PhotoChangedEventArgs>(this.myPhotoCtrl_PhotoChanged);
+            this.myPhotoCtrl.PhotoChanged += new PhotoChangedEventHandler(this.myPhotoCtrl_PhotoChanged);
             // 
             // btnOpen
             // 

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Imaging;   //图像处理命名空间
 
-using ImgTone;
 
-using LanvaRia;
-using ms = LanvaRia.MultiLanguage;
 
 namespace ePhotoMaker
 {

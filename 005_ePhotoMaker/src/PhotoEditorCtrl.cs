@@ -7,12 +7,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Resources;
 using System.Windows.Forms;
-using ImageLib.FilterAction;
-using ePhoto.Base.Common2;
-using ePhoto.Tools.KitList;
-using Lanvaria.Access.Common;
-using iTools.Utility;
-using iTools.Localization;
  using ePhoto.Tools.ImageProcess;
 
 namespace ePhotoMaker
@@ -482,6 +476,119 @@ namespace ePhotoMaker
         {
             PhotoEditorCtrl.intNormal = value;
         }
+        /// <summary>
+        /// A new page of width x height pixels for the project at projectPath, shown at the zoom.
+        /// </summary>
+        public void InitPhotoEditor(int width, int height, string projectPath)
+        {
+            canvasWidth = width;
+            canvasHeight = height;
+            pageSize = new Size(width, height);
+            projectName = projectPath;
+            canvas.LWidth = width;
+            canvas.LHeight = height;
+            canvas.ClearPage();
+            SetZoom((int)(zoomRatio * 100));
+        }
+
+        /// <summary>
+        /// Shows the page at percent of its size, and the zoom in the status strip.
+        /// </summary>
+        public void SetZoom(int percent)
+        {
+            zoomRatio = percent / 100f;
+            canvas.Size = new Size(Math.Max(1, (int)(canvasWidth * zoomRatio)), Math.Max(1, (int)(canvasHeight * zoomRatio)));
+            statusLabel2.Text = percent + "%";
+            zoomDropDownButton.Text = percent + "%";
+            canvas.Invalidate();
+        }
+
+        /// <summary>
+        /// Adds a photo element to the page from template "1" or "2": the template's image, half
+        /// the page high, at the insert point; the new element is selected.
+        /// </summary>
+        public void AddNewPhotoFromTemplate(string key)
+        {
+            Bitmap image = key == "1" ? Properties.Resources.m640_1 : Properties.Resources.m640_2;
+            ElementItem item = new ElementItem();
+            item.WorkImage = image;
+            item.OriginPoint = insertPoint;
+            item.ImageSizeFit = new Size(canvasHeight / 2 * image.Width / image.Height, canvasHeight / 2);
+            item.Guid = System.Guid.NewGuid().ToString();
+            canvas.AddElement(item);
+            lastItem = item;
+            isSaved = false;
+        }
+
+        /// <summary>
+        /// Frame, Color or Hue of the selected element, in the adjustment page.
+        /// </summary>
+        public void OpenAdjustmentTool(string toolName)
+        {
+            ElementItem item = canvas.MyElementList.CurrentItem;
+            if (item == null)
+            {
+                return;
+            }
+            using (FormBrightnessPage2 page = new FormBrightnessPage2())
+            {
+                page.EItem = item;
+                page.currentColorMode = toolName.ToLower();
+                page.ShowDialog(this);
+            }
+            canvas.Invalidate();
+        }
+
+        /// <summary>
+        /// Add a photo: the host is asked to add an existing photo.
+        /// </summary>
+        public void PerformPrimaryAction()
+        {
+            if (addExistPhotoButtonHandler != null)
+            {
+                addExistPhotoButtonHandler(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Save: the host is asked to save the project.
+        /// </summary>
+        public void PerformSecondaryAction()
+        {
+            if (saveProjectButtonHandler != null)
+            {
+                saveProjectButtonHandler(this, EventArgs.Empty);
+            }
+            isSaved = true;
+        }
+
+        private void slideShowButton_Click(object sender, EventArgs e)
+        {
+            if (slideShowButtonHandler != null)
+            {
+                slideShowButtonHandler(this, EventArgs.Empty);
+            }
+        }
+
+        private void saveTemplateButton_Click(object sender, EventArgs e)
+        {
+            if (saveTemplateButtonHandler != null)
+            {
+                saveTemplateButtonHandler(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// A photo on the page changed: the page is unsaved and the host is told.
+        /// </summary>
+        private void canvas_PhotoChanged(object sender, PhotoChangedEventArgs e)
+        {
+            isSaved = false;
+            if (photoChangedHandler != null)
+            {
+                photoChangedHandler(this, e);
+            }
+        }
     }
     /// <summary>
     /// The arguments keep the bitmap reference they are given, so handlers see the same Bitmap
@@ -606,6 +713,10 @@ namespace ePhotoMaker
 
         public Point OriginPoint
         {
+            get
+            {
+                return this.originPoint;
+            }
             set
             {
                 this.originPoint = value;
@@ -626,6 +737,10 @@ namespace ePhotoMaker
 
         public Size ImageSizeFit
         {
+            get
+            {
+                return this.imageSizeFit;
+            }
             set
             {
                 this.imageSizeFit = value;
@@ -636,6 +751,10 @@ namespace ePhotoMaker
 
         public Bitmap WorkImage
         {
+            get
+            {
+                return this.workImage;
+            }
             set
             {
                 this.workImage = value;
@@ -689,6 +808,10 @@ namespace ePhotoMaker
 
         public bool Selected
         {
+            get
+            {
+                return this.selected;
+            }
             set
             {
                 this.selected = value;
@@ -782,6 +905,10 @@ namespace ePhotoMaker
 
         public int Location
         {
+            get
+            {
+                return this.location;
+            }
             set
             {
                 this.location = value;
@@ -802,6 +929,10 @@ namespace ePhotoMaker
 
         public bool Visible
         {
+            get
+            {
+                return this.visible;
+            }
             set
             {
                 this.visible = value;
@@ -1114,6 +1245,10 @@ namespace ePhotoMaker
 
         public int LWidth
         {
+            get
+            {
+                return layerWidth;
+            }
             set
             {
                 layerWidth = value;
@@ -1124,6 +1259,10 @@ namespace ePhotoMaker
 
         public int LHeight
         {
+            get
+            {
+                return layerHeight;
+            }
             set
             {
                 layerHeight = value;
@@ -1279,7 +1418,7 @@ namespace ePhotoMaker
     public partial class ElementList
     {
 
-        public ElementItem LastItem { get; }
+        public ElementItem LastItem { get { return this.items.Count > 0 ? (ElementItem)this.items[this.items.Count - 1] : null; } }
 
         private System.Collections.ArrayList items = new System.Collections.ArrayList();
 
@@ -1316,7 +1455,7 @@ namespace ePhotoMaker
             }
         }
 
-        public int Count { get; }
+        public int Count { get { return this.items.Count; } }
 
         /// <summary>
         /// Clear runs after the field initializers, so whatever Clear assigns overrides the

@@ -10,5 +10,13 @@ namespace ePhotoMaker
         public myMsgFilter()
         {
         }
+
+        /// <summary>
+        /// Lets every message through to its control.
+        /// </summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            return false;
+        }
     }
 }
