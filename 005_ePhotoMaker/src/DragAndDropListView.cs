@@ -108,5 +108,27 @@ namespace ePhotoMaker {
         {
         }
         #endregion
+
+        [System.Runtime.InteropServices.DllImport("user32.dll")]
+        private static extern int SendMessage(System.IntPtr hWnd, int msg, int wParam, int lParam);
+
+        private const int LVM_SETICONSPACING = 0x1035;
+
+        /// <summary>
+        /// Sets the spacing of the large icons, in pixels across and down.
+        /// </summary>
+        public void SetListViewSpacing(int cx, int cy)
+        {
+            SendMessage(Handle, LVM_SETICONSPACING, 0, cy << 16 | cx & 0xFFFF);
+        }
+
+        /// <summary>
+        /// An item dragged over the list may be moved while reordering is allowed.
+        /// </summary>
+        protected override void OnDragOver(DragEventArgs drgevent)
+        {
+            drgevent.Effect = allowReorder ? DragDropEffects.Move : DragDropEffects.None;
+            base.OnDragOver(drgevent);
+        }
     }
 }

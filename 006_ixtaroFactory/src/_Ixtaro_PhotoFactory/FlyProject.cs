@@ -256,6 +256,54 @@ namespace _Ixtaro_PhotoFactory
             Save();
         }
 
+        /// <summary>当前的工程: a new project in the TempProject folder when none is open
+        /// </summary>
+        public static FlyProject GetNowProject()
+        {
+            if (myFlyProject == null)
+            {
+                myFlyProject = new FlyProject("TempProject", "", "", ProjectType.DB, "");
+            }
+            return myFlyProject;
+        }
+
+        /// <summary>打开工程: the project saved at path, which becomes the current one
+        /// </summary>
+        /// <param name="path">the project's file, as Save wrote it</param>
+        public static FlyProject LoadFlyProject(string path)
+        {
+            DataSet data;
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(path))
+            {
+                data = (DataSet)new XmlSerializer(typeof(DataSet)).Deserialize(reader);
+            }
+            ProjectType type = (ProjectType)Enum.Parse(typeof(ProjectType), data.DataSetName);
+            myFlyProject = new FlyProject(System.IO.Path.GetFileNameWithoutExtension(path), System.IO.Path.GetDirectoryName(path), path, type, data.Prefix);
+            myFlyProject.projectValueData = data;
+            myFlyProject.isFromProject = true;
+            return myFlyProject;
+        }
+
+        /// <summary>保存工程: ProjectValueData into ProjectName.fly in the ProjectSavePath folder
+        /// </summary>
+        public void Save()
+        {
+            if (ProjectSaveing != null)
+            {
+                ProjectSaveing(this, EventArgs.Empty);
+            }
+            System.IO.Directory.CreateDirectory(projectSavePath);
+            using (System.IO.StreamWriter writer = new System.IO.StreamWriter(System.IO.Path.Combine(projectSavePath, projectName + ".fly")))
+            {
+                dataSetSerializer.Serialize(writer, projectValueData);
+            }
+            needSave = false;
+            if (NeedSaveChanged != null)
+            {
+                NeedSaveChanged(this, EventArgs.Empty);
+            }
+        }
+
     }
 
     /// <summary>图片添加后的返回Image的事件
@@ -295,6 +343,38 @@ namespace _Ixtaro_PhotoFactory
         private PhotosManager()
         {
 
+        }
+
+        /// <summary>工程的图片管理者: one shared manager, its folders under Temp\project
+        /// </summary>
+        public static PhotosManager CreateProjectPhotoManager()
+        {
+            if (ProjectPhotoManager == null)
+            {
+                ProjectPhotoManager = Create("project");
+            }
+            return ProjectPhotoManager;
+        }
+
+        /// <summary>书册的图片管理者: one shared manager, its folders under Temp\photobook
+        /// </summary>
+        public static PhotosManager CreatePhotoBookManager()
+        {
+            if (PhotoBookManager == null)
+            {
+                PhotoBookManager = Create("photobook");
+            }
+            return PhotoBookManager;
+        }
+
+        private static PhotosManager Create(string name)
+        {
+            PhotosManager manager = new PhotosManager();
+            manager.appPath = System.IO.Path.Combine(System.IO.Path.Combine(Application.StartupPath, "Temp"), name);
+            manager.appPathPages = System.IO.Path.Combine(manager.appPath, "pages");
+            manager.appPathSourceImages = System.IO.Path.Combine(manager.appPath, "sourceImages");
+            manager.appPathThumbImages = System.IO.Path.Combine(manager.appPath, "thumbImages");
+            return manager;
         }
 
         /// <summary> 第一次的创建

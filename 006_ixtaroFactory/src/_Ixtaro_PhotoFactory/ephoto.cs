@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using CustomControls;
-using iTools;
 using ePhotoMaker;
 using _Ixtaro_PhotoFactory;
 
@@ -217,6 +216,27 @@ namespace _ixtaroFactory.Manager
         private int lvJingCount = 4;
 
         private static Point[] PicPoint;
+
+        /// <summary>
+        /// The work folder of this maker's video pictures.
+        /// </summary>
+        private void Initialize()
+        {
+            System.IO.Directory.CreateDirectory(tempPath);
+        }
+
+        /// <summary>
+        /// The shared lock, and the places of the (at most 10) pictures of a frame on a 4 x 3 grid.
+        /// </summary>
+        private static void InitializeStatic()
+        {
+            LockObject = new object();
+            PicPoint = new Point[10];
+            for (int i = 0; i < PicPoint.Length; i++)
+            {
+                PicPoint[i] = new Point(i % 4, i / 4);
+            }
+        }
     }
 }
 
@@ -389,5 +409,25 @@ namespace _ixtaroFactory
         private ImageButton imageButton;
 
         private Pen pen = new Pen(Brushes.Black);
+
+        /// <summary>
+        /// ButtonCount buttons in a row, each ButtonWidth x ButtonHeight with spacing around them;
+        /// the first ButtonVisableCount are shown.
+        /// </summary>
+        private void LayoutButtons()
+        {
+            while (Controls.Count < buttonCount)
+            {
+                imageButton = new ImageTableItem();
+                imageButton.BackgroundImage = backImage;
+                imageButton.BackgroundImageLayout = ImageLayout.Stretch;
+                Controls.Add(imageButton);
+            }
+            for (int i = 0; i < Controls.Count; i++)
+            {
+                Controls[i].Bounds = new Rectangle(spacing + i * (buttonWidth + spacing), spacing, buttonWidth, buttonHeight);
+                Controls[i].Visible = i < buttonVisableCount && i < buttonCount;
+            }
+        }
     }
 }

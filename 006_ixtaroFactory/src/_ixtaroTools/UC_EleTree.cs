@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using element;
 using _ixtaroFactory;
 using _ixtaroFactory.Manager;
-using photobook;
 using _Ixtaro_PhotoFactory;
 using Lanvaria.Access;
 using Lanvaria.Access.Model;
@@ -25,7 +24,7 @@ namespace _ixtaroTools
     {
         public enum urllocation
         {
-            left, bottom, support, buy, help, template, other
+            left, bottom, support, buy, help, template, other, LocalPC
         }
         /// <summary>网址是 
         /// </summary>
@@ -125,6 +124,14 @@ namespace _ixtaroTools
         private void linkLabel_Clicked(object sender, EventArgs e)
         {
             OpenUrl("http://www.photomaker.example/templates/sucai.htm", urllocation.template);
+        }
+
+        /// <summary>
+        /// Opens the address in the system's browser, wherever in the program the link is.
+        /// </summary>
+        public static void OpenUrl(string url, urllocation location)
+        {
+            SystemBrowser.Open(url);
         }
     }
 }

@@ -1,6 +1,5 @@
 namespace _ixtaroFactory.ClientForm
 {
-    using _ixtaroFactory.Template;
     using System;
     using System.Windows.Forms;
     using _ixtaroTools;

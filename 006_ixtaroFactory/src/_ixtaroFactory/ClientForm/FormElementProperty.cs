@@ -18,7 +18,7 @@ namespace _ixtaroFactory.ClientForm
         /// The image list is stored before InitializeComponent, but the element is stored after it,
         /// so designer-run code sees the list but a null element.
         /// </summary>
-        public FormElementProperty(TBLELEMENT objInfo, ImageList imglst)
+        public FormElementProperty(Lanvaria.Access.Model.TBLELEMENT objInfo, ImageList imglst)
         {
             this.imglstSmall = imglst;
             this.InitializeComponent();

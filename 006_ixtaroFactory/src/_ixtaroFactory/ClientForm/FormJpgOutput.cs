@@ -1,8 +1,6 @@
 namespace _ixtaroFactory.ClientForm
 {
     using _ixtaroFactory.Manager;
-    using _ixtaroFactory.Public;
-    using _ixtaroFactory.Template;
     using MultiLanguage;
     using System;
     using System.Drawing.Imaging;
@@ -43,5 +41,16 @@ namespace _ixtaroFactory.ClientForm
                 this._OutPutPath = value;
             }
         }
+    }
+
+    /// <summary>
+    /// The size of the pictures written out as JPEG.
+    /// </summary>
+    public enum outJpgSize
+    {
+        Small,
+        Medium,
+        Large,
+        Original
     }
 }

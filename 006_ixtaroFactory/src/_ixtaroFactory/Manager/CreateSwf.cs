@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Lanvaria.Access;
 using Lanvaria.Access.Model;
-using photobook;
 using _Ixtaro_PhotoFactory;
 using ICSharpCode.SharpZipLib.Zip;
 

@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+
+namespace _ixtaroFactory.ClientForm
+{
+    partial class FormAddSubCate
+    {
+        private string templeSetName;
+        private string templeSetDir;
+        private string templeSet_Cateory_ID;
+        private string new_SubCateGory_ID;
+        private Label lblName;
+        private TextBox txtName;
+        private Button btnOK;
+        private Button btnClose;
+
+        private void InitializeComponent()
+        {
+            this.lblName = new Label();
+            this.lblName.Bounds = new System.Drawing.Rectangle(10, 10, 360, 22);
+            this.lblName.Name = "lblName";
+            this.lblName.Text = "Subcategory";
+            this.txtName = new TextBox();
+            this.txtName.Bounds = new System.Drawing.Rectangle(10, 40, 360, 22);
+            this.txtName.Name = "txtName";
+            this.btnOK = new Button();
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Text = "OK";
+            this.btnOK.DialogResult = DialogResult.OK;
+            this.btnClose = new Button();
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.btnClosePage_Click);
+            this.btnClose.Bounds = new System.Drawing.Rectangle(285, 74, 80, 25);
+            this.btnOK.Bounds = new System.Drawing.Rectangle(200, 74, 80, 25);
+            this.ClientSize = new System.Drawing.Size(380, 107);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.lblName, this.txtName, this.btnOK, this.btnClose });
+            this.Name = "FormAddSubCate";
+            this.Text = "Add subcategory";
+        }
+    }
+}
