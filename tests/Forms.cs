@@ -20,7 +20,7 @@ namespace Tests
         /// <summary>Raises the control's own event (MouseEnter, MouseLeave, Click, ...) as a mouse would.</summary>
         public static void Raise(Control control, string eventName, EventArgs e = null)
         {
-            typeof(Control).GetMethod("On" + eventName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e ?? EventArgs.Empty });
+            control.GetType().GetMethod("On" + eventName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e ?? EventArgs.Empty });
         }
     }
 }
