@@ -5,7 +5,6 @@ using PowerPoint = Microsoft.Office.Interop.PowerPoint ;
 using Microsoft.Office.Interop.PowerPoint;
 using System.IO;
 
-using CFileQueue;
 using _ixtaroFactory.Properties;
 using _ixtaroFactory;
 

@@ -3,7 +3,6 @@ using System.Net.Sockets;
 using MultiLanguage;
 using Lanvaria.Access;
 using _ixtaroTools;
-using Lanvaria.MultiTouchViewer;
 using System;
 using _ixtaroFactory.ClientForm; 
 

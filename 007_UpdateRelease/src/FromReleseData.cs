@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using MultiLanguage;
 using Lanvaria.Access;
 using _ixtaroTools;
-using Lanvaria.MultiTouchViewer;
 using Lanvaria.Access.Model;
 using System;
 using System.Data.OleDb;
