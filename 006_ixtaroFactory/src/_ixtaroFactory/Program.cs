@@ -15,7 +15,7 @@ namespace _ixtaroFactory
     static class Program
     {
         /// <summary>
-        /// Sets up what the parts expect (the projects folder in AppInfo.paraTable, the language of
+        /// Sets up what the parts expect (the projects folder, made when missing, in AppInfo.paraTable, the language of
         /// the Language setting; the catalogue reads its provider and connection from this exe's
         /// App.config), then runs the form (or control, in a plain form) whose type name is the first
         /// argument, ePhotoMaker.FormTest when there is none. Further arguments go to a constructor taking as many (text, numbers,
@@ -25,7 +25,9 @@ namespace _ixtaroFactory
         static void Main(string[] args)
         {
             AppInfo.paraTable = new Hashtable();
-            AppInfo.paraTable["ProjectsPath"] = ConfigurationManager.AppSettings["ProjectsPath"] ?? Path.Combine(Application.StartupPath, "projects");
+            string projectsPath = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["ProjectsPath"] ?? "projects");
+            Directory.CreateDirectory(projectsPath);
+            AppInfo.paraTable["ProjectsPath"] = projectsPath;
             MyLang.Load((LanguageType)Enum.Parse(typeof(LanguageType), ConfigurationManager.AppSettings["Language"] ?? "English"));
             Application.EnableVisualStyles();
             string typeName = args.Length > 0 ? args[0] : "ePhotoMaker.FormTest";

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using element;
 
 using _ixtaroFactory;
 using _ixtaroFactory.Manager;

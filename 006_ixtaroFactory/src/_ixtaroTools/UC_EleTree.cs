@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using element;
 using _ixtaroFactory;
 using _ixtaroFactory.Manager;
 using _Ixtaro_PhotoFactory;
