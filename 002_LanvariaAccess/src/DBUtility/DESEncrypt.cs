@@ -50,12 +50,7 @@ namespace Lanvaria.Access.DBUtility
             {
                 byte[] input = Encoding.UTF8.GetBytes(text);
                 byte[] output = des.CreateEncryptor().TransformFinalBlock(input, 0, input.Length);
-                StringBuilder ret = new StringBuilder();
-                foreach (byte b in output)
-                {
-                    ret.AppendFormat("{0:X2}", b);
-                }
-                return ret.ToString();
+                return BitConverter.ToString(output).Replace("-", "");
             }
         }
 
@@ -83,12 +78,7 @@ namespace Lanvaria.Access.DBUtility
         private static DESCryptoServiceProvider CreateDes(string key)
         {
             byte[] hash = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(key));
-            StringBuilder hex = new StringBuilder();
-            foreach (byte b in hash)
-            {
-                hex.AppendFormat("{0:x2}", b);
-            }
-            byte[] keyBytes = Encoding.ASCII.GetBytes(hex.ToString(0, 8));
+            byte[] keyBytes = Encoding.ASCII.GetBytes(BitConverter.ToString(hash).Replace("-", "").Substring(0, 8).ToLowerInvariant());
             return new DESCryptoServiceProvider { Key = keyBytes, IV = keyBytes };
         }
 

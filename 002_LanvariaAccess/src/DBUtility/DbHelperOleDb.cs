@@ -37,19 +37,6 @@ namespace Lanvaria.Access.DBUtility//Please add references
 		}
 
 		/// <summary>
-		/// 执行一条计算查询结果语句，返回查询结果（object）
-		/// </summary>
-		public static object GetSingle(string SQLString, params object[] values)
-		{
-			using (DbConnection connection = OpenConnection())
-			using (DbCommand cmd = PrepareCommand(connection, SQLString, values))
-			{
-				object obj = cmd.ExecuteScalar();
-				return (obj == null || obj == System.DBNull.Value) ? null : obj;
-			}
-		}
-
-		/// <summary>
 		/// 执行查询语句，返回DataSet
 		/// </summary>
 		public static DataSet Query(string SQLString, params object[] values)

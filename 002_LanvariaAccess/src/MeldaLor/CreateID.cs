@@ -19,13 +19,7 @@ namespace MeldaLor
         /// </summary>
         public static string GetTextHashCode(string str)
         {
-            byte[] hash = MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(str));
-            StringBuilder id = new StringBuilder();
-            foreach (byte b in hash)
-            {
-                id.AppendFormat("{0:X2}", b);
-            }
-            return id.ToString();
+            return System.BitConverter.ToString(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(str))).Replace("-", "");
         }
     }
 }
