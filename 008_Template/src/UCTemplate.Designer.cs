@@ -95,14 +95,20 @@ public partial class UCTemplate : UserControl
 		string subCategory = Convert.ToString(comboBox3.SelectedValue);
 		List<DataRow> details = new List<DataRow>(Rows(new TBLTEMPLATE_SET_DETAIL().GetAllList().Tables[0], "I_Template_Set_ID", set).Rows.Cast<DataRow>());
 		details.Sort((a, b) => Convert.ToInt32(a["I_Sequence"]).CompareTo(Convert.ToInt32(b["I_Sequence"])));
+		DataTable templates = new TBLTEMPLATE().GetAllList().Tables[0];
 		flowLayoutPanel.SuspendLayout();
-		flowLayoutPanel.Controls.Clear();
+		while (flowLayoutPanel.Controls.Count > 0)
+		{
+			flowLayoutPanel.Controls[0].Dispose();
+		}
 		foreach (DataRow detail in details)
 		{
-			Lanvaria.Access.Model.TBLTEMPLATE template = new TBLTEMPLATE().GetModel(detail["I_Template_ID"].ToString());
-			if (template != null && (subCategory == "*" || subCategory == template.I_SubCategory_ID))
+			foreach (DataRow template in Rows(templates, "I_Template_ID", detail["I_Template_ID"].ToString()).Rows)
 			{
-				flowLayoutPanel.Controls.Add(new UCItem(template.I_Template_ID, template.I_Template_Name, detail["I_Sequence"].ToString()));
+				if (subCategory == "*" || subCategory == template["I_SubCategory_ID"].ToString())
+				{
+					flowLayoutPanel.Controls.Add(new UCItem(template["I_Template_ID"].ToString(), template["I_Template_Name"].ToString(), detail["I_Sequence"].ToString()));
+				}
 			}
 		}
 		flowLayoutPanel.ResumeLayout();
