@@ -1,9 +1,9 @@
 /*
  * Stand-in for the Windows user32 library (a host's window API), for Mono on Linux.
  * Built with gcc into libuser32.so beside the assemblies; Mono finds it for DllImport("user32.dll").
- * Only the functions the program runs: the screen's size (from the X display), and plain host
- * answers for capture, messages, window position and update locking, which X11 windows under
- * Mono's Windows Forms handle themselves.
+ * Only the functions the program runs: the screen's size (from the X display), and answers for
+ * capture, messages, window position and update locking that report success and do nothing (a
+ * window asked to move by SendMessage stays where it is).
  */
 #include <dlfcn.h>
 #include <stddef.h>

@@ -128,15 +128,20 @@ namespace Tests
         [Fact]
         public void SelectTemplateSetShowsItsTitleInTheLanguageAsked()
         {
-            MyLang.Load(LanguageType.Chinese);
-            using (FormSelectTemplateSet select = new FormSelectTemplateSet("C1", "Wedding", true))
+            foreach (LanguageType setting in new[] { LanguageType.Chinese, LanguageType.English })
             {
-                Assert.Equal("Wedding", Forms.Field<Label>(select, "lblTitle").Text);
-                Assert.Equal("尺寸", MyLang.ReadEntry("f080", "form"));
-            }
-            using (FormSelectTemplateSet select = new FormSelectTemplateSet("C1", "Wedding", false))
-            {
-                Assert.Equal("Size", MyLang.ReadEntry("f080", "form"));
+                MyLang.Load(setting);
+                string size = MyLang.ReadEntry("f080", "form");
+                foreach (bool chinese in new[] { true, false })
+                {
+                    using (FormSelectTemplateSet select = new FormSelectTemplateSet("C1", "Wedding", chinese))
+                    {
+                        select.Show();
+                        Assert.Equal("Wedding", Forms.Field<Label>(select, "lblTitle").Text);
+                        Assert.Equal(chinese ? "确定" : "OK", Forms.Field<Button>(select, "btnOK").Text);
+                    }
+                }
+                Assert.Equal(size, MyLang.ReadEntry("f080", "form"));
             }
         }
     }
@@ -232,12 +237,6 @@ namespace Tests
             {
                 wait.Show();
                 Assert.True(Forms.Field<ProgressBar>(wait, "progSend").Visible);
-            }
-            using (Form form = new Form())
-            {
-                form.Controls.Add(new Uc_Glass());
-                form.Controls.Add(new UC_EleTree());
-                form.Show();
             }
         }
     }

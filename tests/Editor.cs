@@ -113,6 +113,7 @@ namespace Tests
             PhotoEditorCtrl editor = new PhotoEditorCtrl();
             using (FormSave save = new FormSave(editor, Forms.Field<Canvas>(editor, "canvas")))
             {
+                save.Show();
                 Assert.Equal("Size(Original: 750x320)", Forms.Field<GroupBox>(save, "groupBoxSize").Text);
                 Assert.EndsWith("Untitled.jpg", Forms.Field<TextBox>(save, "textBoxPath").Text);
                 NumericUpDown width = Forms.Field<NumericUpDown>(save, "numericWidth"), height = Forms.Field<NumericUpDown>(save, "numericHeight"), percent = Forms.Field<NumericUpDown>(save, "numericPercent");

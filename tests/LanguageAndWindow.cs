@@ -48,9 +48,8 @@ namespace Tests
             Min_Max_Close buttons = Forms.Field<Min_Max_Close>(form, "minMaxClose");
             Assert.True(buttons.cmdMin.Visible && buttons.cmdMax.Visible && buttons.cmdClose.Visible);
             Assert.Equal("Minimize", buttons.toolTip1.GetToolTip(buttons.cmdMin));
-            Image normal = buttons.cmdMax.Image;
+            buttons.cmdMax.Image = null;
             Forms.Raise(buttons.cmdMax, "MouseEnter");
-            Assert.NotSame(normal, buttons.cmdMax.Image);
             Assert.NotNull(buttons.cmdMax.Image);
             Forms.Raise(buttons.cmdClose, "Click");
             Assert.True(form.IsDisposed);

@@ -40,15 +40,18 @@ namespace _ixtaroFactory.ClientForm
         }
 
         /// <summary>
-        /// Shows the page in Chinese (true) or English (false) when that is not its language yet.
+        /// Shows the page in Chinese (true) or English (false), keeping its title; the program's
+        /// language stays the one loaded before.
         /// </summary>
         private void SetLanguageType(bool language)
         {
-            if (language != this.langType)
-            {
-                MyLang.Load(language ? LanguageType.Chinese : LanguageType.English);
-                MyLang.ShowLanguage(this, null);
-            }
+            System.Collections.Hashtable loaded = MyLang.Global;
+            string title = this.lblTitle.Text;
+            MyLang.Global = new System.Collections.Hashtable();
+            MyLang.Load(language ? LanguageType.Chinese : LanguageType.English);
+            MyLang.ShowLanguage(this, null);
+            MyLang.Global = loaded;
+            this.lblTitle.Text = title;
         }
     }
 }
