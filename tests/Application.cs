@@ -57,7 +57,7 @@ namespace Tests
     public class ProjectDialogTests
     {
         [Fact]
-        public void SaveProjectOffersTheFirstFreeNameAndCancelSavesNothing()
+        public void SaveProjectOffersTheFirstFreeNameTakesATypedOneAndCancelSavesNothing()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(folder, "Album"));
@@ -67,14 +67,50 @@ namespace Tests
             FormSaveProj save = new FormSaveProj("Album");
             save.Show();
             Assert.Equal("Album2", Forms.Field<TextBox>(save, "txtProjName").Text);
-            Assert.Equal("Album", save.SaveProjectName);
+            Forms.Field<Button>(save, "btnOK").PerformClick();
+            Assert.Equal(DialogResult.OK, save.DialogResult);
+            Assert.Equal("Album2", save.SaveProjectName);
+            Forms.Field<TextBox>(save, "txtProjName").Text = "Holiday";
+            Assert.Equal("Holiday", save.SaveProjectName);
             Forms.Field<Button>(save, "btnCancel").PerformClick();
             Assert.Null(save.SaveProjectName);
             Assert.True(save.IsDisposed);
-            using (FormSaveAsProj saveAs = new FormSaveAsProj("Trip"))
+            using (FormSaveAsProj saveAs = new FormSaveAsProj("Album"))
             {
-                Assert.Equal("Trip", Forms.Field<TextBox>(saveAs, "txtProjName").Text);
+                saveAs.Show();
+                Assert.Equal("Album2", saveAs.SaveProjectName);
+                Forms.Field<TextBox>(saveAs, "txtProjName").Text = "Holiday";
+                Assert.Equal("Holiday", saveAs.SaveProjectName);
             }
+        }
+
+        [Fact]
+        public void OpenProjectListsTheSavedProjectsAndEnterOpensOne()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "NotAProject"));
+            AppInfo.paraTable = new Hashtable { { "ProjectsPath", folder } };
+            using (FormOpenProj none = new FormOpenProj())
+            {
+                Assert.Equal(0, Forms.Field<DataGridView>(none, "dgvProjName").Rows.Count);
+            }
+            FlyProject project = FlyProject.GetNowProject();
+            foreach (string name in new[] { "Beach", "Wedding" })
+            {
+                project.ProjectName = name;
+                project.ProjectSavePath = Path.Combine(folder, name);
+                project.Save();
+            }
+            FormOpenProj open = new FormOpenProj();
+            open.Show();
+            DataGridView grid = Forms.Field<DataGridView>(open, "dgvProjName");
+            Assert.Equal(new[] { "Beach", "Wedding" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).OrderBy(n => n));
+            DataGridViewRow wedding = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Wedding");
+            grid.CurrentCell = wedding.Cells[0];
+            Forms.Raise(grid, "PreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Enter));
+            Assert.True(open.IsOpen);
+            Assert.True(open.IsDisposed);
+            Assert.Equal("Wedding", FlyProject.LoadFlyProject(open.OpenProjPath).ProjectName);
         }
     }
 
@@ -149,22 +185,32 @@ namespace Tests
     public class OutputDialogTests
     {
         [Fact]
-        public void TheOutputDialogsKeepTheirChoicesAndClose()
+        public void TheOutputDialogsHandBackWhatIsTypedAndChosen()
         {
             FormSwfOutPut swf = new FormSwfOutPut();
             swf.Show();
+            Forms.Field<TextBox>(swf, "txtFile").Text = "album.swf";
             Forms.Field<Button>(swf, "btnSWFPreview").PerformClick();
             Assert.Equal(5, swf.PicTicket);
             swf.Close();
+            Assert.Equal("album.swf", swf.FileName);
             FormAviOutPut avi = new FormAviOutPut();
             avi.Show();
+            Forms.Field<TextBox>(avi, "txtFile").Text = "album.avi";
+            Forms.Field<TextBox>(avi, "txtMusic").Text = "song.mp3";
             Forms.Raise(Forms.Field<LinkLabel>(avi, "lkOK"), "LinkClicked", new LinkLabelLinkClickedEventArgs(null));
             Assert.True(avi.IsDisposed);
-            FormJpgOutput jpg = new FormJpgOutput { OutPutPath = "out" };
+            Assert.Equal("album.avi", avi.FileName);
+            Assert.Equal("song.mp3", avi.MusicPath);
+            FormJpgOutput jpg = new FormJpgOutput();
             jpg.Show();
             Assert.Equal(outJpgSize.Small, jpg.JpgSize);
+            Forms.Field<TextBox>(jpg, "txtPath").Text = "pictures";
+            Forms.Field<ComboBox>(jpg, "cmbJpgSize").SelectedItem = outJpgSize.Large;
             Forms.Field<Button>(jpg, "btnClose").PerformClick();
             Assert.True(jpg.IsDisposed);
+            Assert.Equal("pictures", jpg.OutPutPath);
+            Assert.Equal(outJpgSize.Large, jpg.JpgSize);
         }
     }
 
@@ -220,7 +266,10 @@ namespace Tests
                 red.SetPixel(0, 0, Color.Red);
                 red.Save(Path.Combine(folder, "button.png"));
             }
+            string started = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetTempPath();
             Image skin = Skin.GetSkin("button.png", SkinPath.OverPath);
+            Environment.CurrentDirectory = started;
             Assert.Equal(new Size(3, 2), skin.Size);
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)skin).GetPixel(0, 0).ToArgb());
             Assert.Null(Skin.GetSkin("button.png"));
@@ -237,6 +286,10 @@ namespace Tests
             {
                 wait.Show();
                 Assert.True(Forms.Field<ProgressBar>(wait, "progSend").Visible);
+            }
+            using (FrmWait2 wait = new FrmWait2())
+            {
+                Assert.False(Forms.Field<ProgressBar>(wait, "progSend2").Bounds.IntersectsWith(Forms.Find<Label>(wait, "lblWait").Bounds));
             }
         }
     }

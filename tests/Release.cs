@@ -29,7 +29,15 @@ namespace Tests
             {
                 add.Show();
                 Assert.Equal("地址", Forms.Field<Label>(add, "label1").Text);
+                Forms.Field<TextBox>(add, "textBox_url").Text = "not an address";
+                Forms.Field<Button>(add, "button_ok").PerformClick();
                 Assert.Null(add.UrlLink);
+                Assert.False(add.IsDisposed);
+                Forms.Field<TextBox>(add, "textBox_url").Text = "http://www.example.com/album/a.htm";
+                Forms.Field<Button>(add, "button_ok").PerformClick();
+                Assert.Equal("http://www.example.com/album/a.htm", add.UrlLink);
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+                Assert.True(add.IsDisposed);
             }
             MyLang.Load(LanguageType.English);
         }

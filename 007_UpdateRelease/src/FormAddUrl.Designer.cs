@@ -22,7 +22,7 @@ namespace UpdateRelease
             this.button_ok = new Button();
             this.button_ok.Name = "button_ok";
             this.button_ok.Text = "OK";
-            this.button_ok.DialogResult = DialogResult.OK;
+            this.button_ok.Click += new System.EventHandler(this.button_ok_Click);
             this.button_cancel = new Button();
             this.button_cancel.Name = "button_cancel";
             this.button_cancel.Text = "Cancel";

@@ -43,6 +43,20 @@ namespace UpdateRelease
             MyLang.ShowLanguage(this, null);
         }
 
+        /// <summary>
+        /// An address that matches _REG_IP becomes UrlLink and closes the form with OK; any other
+        /// text leaves it open.
+        /// </summary>
+        private void button_ok_Click(object sender, EventArgs e)
+        {
+            if (System.Text.RegularExpressions.Regex.IsMatch(textBox_url.Text, _REG_IP))
+            {
+                _urllink = textBox_url.Text;
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+        }
+
 
     }
 }

@@ -226,16 +226,11 @@ namespace _ixtaroFactory.Manager
         }
 
         /// <summary>
-        /// The shared lock, and the places of the (at most 10) pictures of a frame on a 4 x 3 grid.
+        /// The shared lock.
         /// </summary>
         private static void InitializeStatic()
         {
             LockObject = new object();
-            PicPoint = new Point[10];
-            for (int i = 0; i < PicPoint.Length; i++)
-            {
-                PicPoint[i] = new Point(i % 4, i / 4);
-            }
         }
     }
 }

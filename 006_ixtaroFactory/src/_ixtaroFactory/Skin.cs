@@ -21,14 +21,14 @@ namespace _ixtaroFactory
 
         /// <summary>
         /// The image of a skin file: skinName (a file name) in the Back, Font or Over folder of the
-        /// SkinDir setting (the skin folder beside the program when unset), its path kept in that
+        /// SkinDir setting (under the start folder; the skin folder there when unset), its path kept in that
         /// folder's dictionary; null when there is no such file.
         /// </summary>
         public static Image GetSkin(string skinName, SkinPath path)
         {
             if (AppPath == null)
             {
-                AppPath = ConfigurationManager.AppSettings["SkinDir"] ?? Path.Combine(Application.StartupPath, "skin");
+                AppPath = Path.Combine(Application.StartupPath, ConfigurationManager.AppSettings["SkinDir"] ?? "skin");
                 SkinDictionary = new Dictionary<string, string>();
                 SkinFontDictionary = new Dictionary<string, string>();
                 SkinOverDictionary = new Dictionary<string, string>();

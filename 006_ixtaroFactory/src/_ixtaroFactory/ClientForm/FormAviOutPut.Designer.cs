@@ -26,6 +26,7 @@ namespace _ixtaroFactory.ClientForm
             this.txtFile = new TextBox();
             this.txtFile.Bounds = new System.Drawing.Rectangle(10, 40, 360, 22);
             this.txtFile.Name = "txtFile";
+            this.txtFile.TextChanged += new System.EventHandler(this.txtFile_TextChanged);
             this.lblMusic = new Label();
             this.lblMusic.Bounds = new System.Drawing.Rectangle(10, 70, 360, 22);
             this.lblMusic.Name = "lblMusic";
@@ -33,6 +34,7 @@ namespace _ixtaroFactory.ClientForm
             this.txtMusic = new TextBox();
             this.txtMusic.Bounds = new System.Drawing.Rectangle(10, 100, 360, 22);
             this.txtMusic.Name = "txtMusic";
+            this.txtMusic.TextChanged += new System.EventHandler(this.txtMusic_TextChanged);
             this.lkOK = new LinkLabel();
             this.lkOK.Bounds = new System.Drawing.Rectangle(10, 130, 360, 22);
             this.lkOK.Name = "lkOK";
@@ -43,6 +45,16 @@ namespace _ixtaroFactory.ClientForm
             this.Name = "FormAviOutPut";
             this.Text = "Video output";
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.FormAviOutPut_Paint);
+        }
+
+        private void txtFile_TextChanged(object sender, System.EventArgs e)
+        {
+            this._FileName = this.txtFile.Text;
+        }
+
+        private void txtMusic_TextChanged(object sender, System.EventArgs e)
+        {
+            this._MusicPath = this.txtMusic.Text;
         }
     }
 }

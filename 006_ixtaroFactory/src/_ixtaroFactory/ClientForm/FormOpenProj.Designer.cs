@@ -18,6 +18,21 @@ namespace _ixtaroFactory.ClientForm
             this.dgvProjName.Bounds = new System.Drawing.Rectangle(10, 10, 360, 160);
             this.dgvProjName.Name = "dgvProjName";
             this.dgvProjName.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.dgvProjName_PreviewKeyDown);
+            this.dgvProjName.AllowUserToAddRows = false;
+            this.dgvProjName.ReadOnly = true;
+            this.dgvProjName.RowHeadersVisible = false;
+            this.dgvProjName.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dgvProjName.Columns.Add("ProjName", "Project");
+            this.dgvProjName.Columns[0].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            // One row per project folder holding the .fly file that FlyProject.Save writes there.
+            foreach (string folder in System.IO.Directory.GetDirectories(_ixtaroFactory.Manager.AppInfo.paraTable["ProjectsPath"].ToString()))
+            {
+                string fly = System.IO.Path.Combine(folder, System.IO.Path.GetFileName(folder) + ".fly");
+                if (System.IO.File.Exists(fly))
+                {
+                    this.dgvProjName.Rows[this.dgvProjName.Rows.Add(System.IO.Path.GetFileName(folder))].Tag = fly;
+                }
+            }
             this.btnCreateProject = new Button();
             this.btnCreateProject.Name = "btnCreateProject";
             this.btnCreateProject.Text = "New...";

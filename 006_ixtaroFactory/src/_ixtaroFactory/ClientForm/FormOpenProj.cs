@@ -29,6 +29,12 @@ namespace _ixtaroFactory.ClientForm
 
         private void dgvProjName_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
         {
+            if ((e.KeyCode == Keys.Enter) && (this.dgvProjName.CurrentRow != null))
+            {
+                this._OpenProjPath = (string)this.dgvProjName.CurrentRow.Tag;
+                this.isOpen = true;
+                base.Close();
+            }
         }
 
         public string OpenProjPath

@@ -87,6 +87,7 @@ namespace _ixtaroFactory.ClientForm
 
         private void txtProjName_textChanged(object sender, EventArgs e)
         {
+            this.SaveProjectName = this.txtProjName.Text;
         }
 
         public string SaveProjectName

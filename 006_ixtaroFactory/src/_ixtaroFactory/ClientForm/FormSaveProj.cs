@@ -28,8 +28,7 @@ namespace _ixtaroFactory.ClientForm
             this.txtProjName.Text = proj;
             if (this.txtProjName.Text.Trim().Length > 0)
             {
-                // SaveProjectName keeps the name as it was passed in; only the text box gets the
-                // numbered name.
+                // SaveProjectName follows the text box, so it ends with the numbered name.
                 this.SaveProjectName = this.txtProjName.Text;
                 string path = _ixtaroFactory.Manager.AppInfo.paraTable["ProjectsPath"].ToString();
                 // An empty or missing ProjectsPath falls back to the Data folder under the startup
@@ -89,6 +88,7 @@ namespace _ixtaroFactory.ClientForm
 
         private void txtProjName_textChanged(object sender, EventArgs e)
         {
+            this.SaveProjectName = this.txtProjName.Text;
         }
 
         public string SaveProjectName

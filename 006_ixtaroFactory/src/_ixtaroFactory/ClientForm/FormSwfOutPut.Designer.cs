@@ -26,6 +26,7 @@ namespace _ixtaroFactory.ClientForm
             this.txtFile = new TextBox();
             this.txtFile.Bounds = new System.Drawing.Rectangle(10, 40, 360, 22);
             this.txtFile.Name = "txtFile";
+            this.txtFile.TextChanged += new System.EventHandler(this.txtFile_TextChanged);
             this.btnSWFPreview = new Button();
             this.btnSWFPreview.Name = "btnSWFPreview";
             this.btnSWFPreview.Text = "Preview";
@@ -41,6 +42,11 @@ namespace _ixtaroFactory.ClientForm
             this.Name = "FormSwfOutPut";
             this.Text = "Flash output";
             this.Paint += new System.Windows.Forms.PaintEventHandler(this.FormSwfOutPut_Paint);
+        }
+
+        private void txtFile_TextChanged(object sender, System.EventArgs e)
+        {
+            this._FileName = this.txtFile.Text;
         }
     }
 }
