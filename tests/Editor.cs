@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using ePhoto.Tools.ImageProcess;
 using ePhotoMaker;
@@ -127,6 +128,64 @@ namespace Tests
         }
     }
 
+    public class SaveTests
+    {
+        [Fact]
+        public void SaveWritesThePageTheSelectionOrEachPhotoAtTheAskedSizeAndCancelNothing()
+        {
+            MyLang.Load(LanguageType.English);
+            PhotoEditorCtrl editor = new PhotoEditorCtrl();
+            editor.InitPhotoEditor(640, 480, "album");
+            editor.ReplacePhoto(EditorTests.Photo(Color.Red));
+            editor.AddNewPhotoFromTemplate("1");
+            editor.ReplacePhoto(EditorTests.Photo(Color.Blue));
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");
+            Save(editor, file, "radioMode0", 50, "buttonOK");
+            Assert.Equal(new[] { Color.Red.ToArgb(), Color.Blue.ToArgb() }, Colours(file, new Size(320, 240), new Point(20, 20), new Point(100, 100)));
+            Save(editor, file, "radioMode1", 10, "buttonOK");
+            Assert.Equal(new[] { Color.Blue.ToArgb() }, Colours(file, new Size(64, 48), new Point(3, 3)));
+            editor.AddNewPhotoFromTemplate("2");
+            editor.ReplacePhoto(EditorTests.Photo(Color.Lime));
+            Save(editor, file, "radioMode2", 10, "buttonOK");
+            Assert.Equal(new[] { Color.Blue.ToArgb() }, Colours(file.Replace(".jpg", "1.jpg"), new Size(64, 48), new Point(3, 3)));
+            Assert.Equal(new[] { Color.Lime.ToArgb() }, Colours(file.Replace(".jpg", "2.jpg"), new Size(64, 48), new Point(3, 3)));
+            string cancelled = file.Replace(".jpg", "-cancelled.jpg");
+            Save(editor, cancelled, "radioMode0", 50, "buttonCancel");
+            Assert.False(File.Exists(cancelled));
+        }
+
+        private static void Save(PhotoEditorCtrl editor, string file, string mode, int percent, string button)
+        {
+            using (FormSave save = new FormSave(editor, Forms.Field<Canvas>(editor, "canvas")))
+            {
+                void Choose(object s, EventArgs e)
+                {
+                    Application.Idle -= Choose;
+                    Forms.Field<NumericUpDown>(save, "numericPercent").Value = percent;
+                    Forms.Field<RadioButton>(save, mode).Checked = true;
+                    Forms.Field<TextBox>(save, "textBoxPath").Text = file;
+                    Forms.Field<Button>(save, button).PerformClick();
+                }
+                Application.Idle += Choose;
+                save.ShowDialog();
+            }
+        }
+
+        /// <summary>The colours (ARGB) of the JPEG at the points, each rounded to the nearest pure one.</summary>
+        private static int[] Colours(string file, Size size, params Point[] points)
+        {
+            using (Bitmap picture = new Bitmap(file))
+            {
+                Assert.Equal(size, picture.Size);
+                return Array.ConvertAll(points, p =>
+                {
+                    Color c = picture.GetPixel(p.X, p.Y);
+                    return Color.FromArgb(c.R > 128 ? 255 : 0, c.G > 128 ? 255 : 0, c.B > 128 ? 255 : 0).ToArgb();
+                });
+            }
+        }
+    }
+
     public class ImagePageTests
     {
         [Fact]
@@ -145,6 +204,34 @@ namespace Tests
                 Assert.True(Inked((Bitmap)preview.Picture, 160, 320));
                 Forms.Field<TrackBar>(page, "trackBarAlpha").Value = 0;
                 Assert.False(Inked((Bitmap)preview.Picture, 0, 320));
+            }
+        }
+
+        [Fact]
+        public void TheFontButtonGivesThePreviewTheChosenFamily()
+        {
+            using (FormTextPage page = new FormTextPage())
+            {
+                page.Show();
+                Forms.Field<TextBox>(page, "txtWord").Text = "Wim";
+                Forms.Raise(Forms.Field<TextBox>(page, "txtWord"), "KeyUp", new KeyEventArgs(Keys.W));
+                PictureScrollPanel preview = Forms.Field<PictureScrollPanel>(page, "pictureScrollPanel1");
+                Bitmap before = new Bitmap(preview.Picture);
+                string mono = FontFamily.GenericMonospace.Name;
+                void Choose(object s, EventArgs e)
+                {
+                    Application.Idle -= Choose;
+                    Form dialog = Application.OpenForms.Cast<Form>().First(f => f != page);
+                    ListBox families = dialog.Controls.OfType<ListBox>().First(l => l.FindStringExact(mono) >= 0);
+                    families.SelectedIndex = families.FindStringExact(mono);
+                    dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                }
+                Application.Idle += Choose;
+                Forms.Field<Button>(page, "btnFontChange").PerformClick();
+                Application.Idle -= Choose;
+                Assert.Equal(mono, Forms.Field<FontClass>(page, "myFontClass").Family.Name);
+                Bitmap after = (Bitmap)preview.Picture;
+                Assert.Contains(Enumerable.Range(0, 160), x => Enumerable.Range(0, 40).Any(y => before.GetPixel(x, y) != after.GetPixel(x, y)));
             }
         }
 

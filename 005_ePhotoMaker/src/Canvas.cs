@@ -11,15 +11,22 @@ namespace ePhotoMaker
         private FormLayer frmLayer;
 
         /// <summary>
-        /// The page at the canvas's zoom (its width over the page's): the background, the page's
-        /// photo, then the visible elements in order, the selected one outlined.
+        /// The page at the canvas's zoom (its width over the page's), the selected element outlined.
         /// </summary>
         protected override void OnPaint(PaintEventArgs pe)
         {
-            Graphics g = pe.Graphics;
             zoomScale = layerWidth > 0 ? (float)Width / layerWidth : 1f;
+            pe.Graphics.ScaleTransform(zoomScale, zoomScale);
+            DrawPage(pe.Graphics, true);
+        }
+
+        /// <summary>
+        /// The page in its own pixels: the background, the page's photo, then the visible elements
+        /// in order, the selected one outlined when outline is set.
+        /// </summary>
+        public void DrawPage(Graphics g, bool outline)
+        {
             g.Clear(bgColor);
-            g.ScaleTransform(zoomScale, zoomScale);
             if (orgBmp != null)
             {
                 g.DrawImage(orgBmp, 0, 0, layerWidth, layerHeight);
@@ -32,7 +39,7 @@ namespace ePhotoMaker
                 {
                     g.DrawImage(item.WorkImage, bounds);
                 }
-                if (item.Selected)
+                if (outline && item.Selected)
                 {
                     using (Pen pen = new Pen(Color.RoyalBlue, 2f / zoomScale) { DashStyle = DashStyle.Dash })
                     {

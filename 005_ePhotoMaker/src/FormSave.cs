@@ -3,6 +3,10 @@ namespace ePhotoMaker
     using iTunes;
     using MultiLanguage;
     using System;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Drawing.Imaging;
+    using System.IO;
     using System.Windows.Forms;
 
     public partial class FormSave : FormBaseSmall
@@ -64,8 +68,63 @@ namespace ePhotoMaker
             base.Close();
         }
 
+        /// <summary>
+        /// On OK, writes a JPEG of the asked size to the path: the page (saveMode 0), the selected
+        /// element's photo (1), or each element's photo to the path with its number (2).
+        /// </summary>
         private void FormSave_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (base.DialogResult != DialogResult.OK)
+            {
+                return;
+            }
+            this.fileName = this.textBoxPath.Text;
+            if (this.saveMode == 0)
+            {
+                this.WriteJpeg(null, this.fileName);
+            }
+            else if (this.saveMode == 1)
+            {
+                this.WriteJpeg(this.canvas.MyElementList.CurrentItem.WorkImage, this.fileName);
+            }
+            else
+            {
+                for (int i = 0; i < this.canvas.MyElementList.Count; i++)
+                {
+                    this.WriteJpeg(this.canvas.MyElementList[i].WorkImage, Path.ChangeExtension(this.fileName, null) + (i + 1) + Path.GetExtension(this.fileName));
+                }
+            }
+            this.saved = true;
+        }
+
+        /// <summary>
+        /// The photo, or the page when photo is null, at numericWidth x numericHeight with the chosen
+        /// interpolation, as a JPEG file.
+        /// </summary>
+        private void WriteJpeg(Bitmap photo, string path)
+        {
+            int width = (int)this.numericWidth.Value;
+            int height = (int)this.numericHeight.Value;
+            using (Bitmap picture = new Bitmap(width, height))
+            {
+                using (Graphics g = Graphics.FromImage(picture))
+                {
+                    g.InterpolationMode = (InterpolationMode)Enum.Parse(typeof(InterpolationMode), (string)this.comboBoxInterpolation.SelectedItem);
+                    if (photo == null)
+                    {
+                        g.ScaleTransform((float)width / this.canvas.LWidth, (float)height / this.canvas.LHeight);
+                        this.canvas.DrawPage(g, false);
+                    }
+                    else
+                    {
+                        g.DrawImage(photo, 0, 0, width, height);
+                    }
+                }
+                using (FileStream file = File.Create(path))
+                {
+                    picture.Save(file, ImageFormat.Jpeg);
+                }
+            }
         }
 
         private void FormSave_Shown(object sender, EventArgs e)

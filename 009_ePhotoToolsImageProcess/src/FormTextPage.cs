@@ -44,8 +44,19 @@ namespace ePhoto.Tools.ImageProcess
             this.InitializeComponent();
             base.pictureScrollPanel1.BringToFront();
         }
+        /// <summary>
+        /// The preview takes the family of the font the user chooses.
+        /// </summary>
         private void btnFontChange_Click(object sender, System.EventArgs e)
         {
+            using (FontDialog dialog = new FontDialog())
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    this.myFontClass.Family = dialog.Font.FontFamily;
+                    this.changeLackPosition();
+                }
+            }
         }
         /// <summary>
         /// Every editing control below goes through changeLackPosition, so one refresh path covers
