@@ -9,7 +9,7 @@ namespace Tests
     public class LanguageTests
     {
         [Fact]
-        public void TheEnglishItemGivesForm1TheEnglishCaptions()
+        public void TheLanguageItemsGiveForm1TheirCaptions()
         {
             MyLang.Load(LanguageType.Chinese);
             using (Form1 form = new Form1())
@@ -20,7 +20,12 @@ namespace Tests
                 Assert.Equal("English", Forms.Find<Label>(form, "O100O1").Text);
                 Assert.Equal("Language(&L)", Forms.Field<ToolStripMenuItem>(form, "languageMenuItem").Text);
                 Assert.Equal("toolStripMenuItem", Forms.Field<ToolStripMenuItem>(form, "firstMenuItem").Text);
+                Forms.Field<ToolStripMenuItem>(form, "dutchMenuItem").PerformClick();
+                Assert.Equal("Taal", form.Text);
+                Assert.Equal("Sluiten", Forms.Find<Button>(form, "a0").Text);
+                Assert.Equal("Nederlands", Forms.Find<Label>(form, "O100O1").Text);
             }
+            MyLang.Load(LanguageType.English);
         }
 
         [Fact]

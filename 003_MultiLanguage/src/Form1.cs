@@ -94,6 +94,7 @@ namespace MultiLanguage
 			this.englishMenuItem.Click += new EventHandler(EnglishLanguage_Click);
 			this.dutchMenuItem.Name = "dutchLanguage";
 			this.dutchMenuItem.Text = "Nederlands";
+			this.dutchMenuItem.Click += new EventHandler(DutchLanguage_Click);
 			this.toolStripButton.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.toolStripButton.Name = "O1O0lO1l0l1";
 			this.toolStripButton.Text = "toolStripButton";
@@ -140,6 +141,12 @@ namespace MultiLanguage
 			MyLang.Load(LanguageType.English);
 			MyLang.ShowLanguage(this, this.toolTip);
 		}
+
+		private void DutchLanguage_Click(object sender, EventArgs e)
+		{
+			MyLang.Load(LanguageType.Dutch);
+			MyLang.ShowLanguage(this, this.toolTip);
+		}
 	}
 
 	/// <summary>
@@ -148,7 +155,8 @@ namespace MultiLanguage
 	public enum LanguageType
 	{
 		Chinese,
-		English
+		English,
+		Dutch
 	}
 	public class MyLang
 	{
