@@ -16,11 +16,11 @@ namespace FileDialogExtender
             /// <summary>
             /// Command IDs posted with WM_COMMAND to choose the dialog's list view style.
             /// </summary>
-            Icons = 0x7009,
-            List = 0x700b,
-            Details = 0x700c,
-            Thumbnails = 0x700d,
-            Tiles = 0x700e
+            Icons = 0x7029,
+            List = 0x702b,
+            Details = 0x702c,
+            Thumbnails = 0x702d,
+            Tiles = 0x702e
         };
 
         // api calls

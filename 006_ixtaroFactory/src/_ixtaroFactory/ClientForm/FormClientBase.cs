@@ -11,25 +11,28 @@ namespace _ixtaroFactory.ClientForm
     {
         /// <summary>
         /// Every dialog derives from this base, so the font pass below applies to all of them; it
-        /// runs after InitializeComponent and touches only direct child controls, not controls
-        /// nested in panels.
+        /// runs at Load, once the derived dialog's InitializeComponent has added its controls, and
+        /// touches only direct child controls, not controls nested in panels.
         /// </summary>
         public FormClientBase()
         {
             this.InitializeComponent();
-            foreach (Control control in base.Controls)
+            base.Load += delegate
             {
-                // Underlined controls keep their underline at 11.25 point; all other controls get
-                // 11 pixel Arial regardless of their designer font.
-                if (!control.Font.Underline)
+                foreach (Control control in base.Controls)
                 {
-                    control.Font = new System.Drawing.Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Pixel);
+                    // Underlined controls keep their underline at 11.25 point; all other controls get
+                    // 11 pixel Arial regardless of their designer font.
+                    if (!control.Font.Underline)
+                    {
+                        control.Font = new System.Drawing.Font("Arial", 11f, FontStyle.Regular, GraphicsUnit.Pixel);
+                    }
+                    else
+                    {
+                        control.Font = new System.Drawing.Font("Arial", 11.25f, FontStyle.Underline, GraphicsUnit.Point, 0);
+                    }
                 }
-                else
-                {
-                    control.Font = new System.Drawing.Font("Arial", 11.25f, FontStyle.Underline, GraphicsUnit.Point, 0);
-                }
-            }
+            };
         }
 
         private void btnClosePage_Click(object sender, EventArgs e)
